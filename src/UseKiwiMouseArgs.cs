@@ -1,0 +1,10 @@
+namespace Google.Play.Games.Service.Emulator.API;
+
+#nullable enable
+
+/// <summary>
+/// Carries only the display asking to use the Kiwi mouse.
+/// </summary>
+public class UseKiwiMouseArgs : SurfaceEventArgs
+{
+}
