@@ -1,7 +1,5 @@
 namespace Google.Play.Games.Service.Emulator.API;
 
-#nullable enable
-
 /// <summary>
 /// Carries only the display asking to use the Kiwi mouse.
 /// </summary>
